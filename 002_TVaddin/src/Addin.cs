@@ -14,10 +14,10 @@ namespace TVaddin {
 		m_client.AddInProperties.FriendlyName = "MSN2view Plugin";
 		m_client.AddInProperties.Description = "You can watch";
 
-               	m_client.IncomingTextMessage += new System.EventHandler<IncomingTextMessageEventArgs>(RecvTectMSG);
+               	m_client.IncomingTextMessage += new System.EventHandler<IncomingTextMessageEventArgs>(ReceiveTextMessage);
 	}
 
-	private void RecvTectMSG(object sender, IncomingTextMessageEventArgs e) {
+	private void ReceiveTextMessage(object sender, IncomingTextMessageEventArgs e) {
 
 		// Messages of 10 or more characters are ignored, so every command must fit in 9
 		// characters; "switch av", "switch sv" and "power off" are exactly 9.
