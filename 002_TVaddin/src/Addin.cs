@@ -14,7 +14,7 @@ namespace TVaddin {
 		m_client.AddInProperties.FriendlyName = "MSN2view Plugin";
 		m_client.AddInProperties.Description = "You can watch";
 
-               	m_client.IncomingTextMessage += new System.EventHandler<IncomingTextMessageEventArgs>(ReceiveTextMessage);
+               	m_client.IncomingTextMessage += ReceiveTextMessage;
 	}
 
 	private void ReceiveTextMessage(object sender, IncomingTextMessageEventArgs e) {
